@@ -1,0 +1,21 @@
+namespace CYRINO.RandomGen.Data.Things
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Irish word list for everyday objects. It is internal to this assembly and holds no state.
+    /// Callers get their data only from GetThings.
+    /// </summary>
+    internal static class GaThings
+    {
+        /// <summary>
+        /// A new List is allocated on every call, so a caller that mutates its copy leaves later
+        /// calls unchanged. Repeated entries such as "clog", "cuisneoir", "Teilifís" and "stocaí"
+        /// make those words more likely under a uniform random index. Removing the repeats changes
+        /// the odds and the count. The list is non-empty, so picking index 0 to Count - 1 cannot go
+        /// out of range. Several entries are English words left as they are.
+        /// </summary>
+        public static List<string> GetThings() => new List<string>
+        {"aeir", "úll", "saighead", "ealaín", "cispheile", "mála", "liathróid", "balún", "bananaí", "baseball", "bat", "leaba", "mairteola", "clog", "rothar", "blaincéad", "bloic", "blús", "leabhar", "marcmharc", "bosca borradh", "buidéal", "caipín buidéal", "bogha", "babhla", "bosca", "bracelet", "arán", "brocolli", "búcla", "cnaipe", "áireamhán", "ceamara", "is féidir a oscailt", "coinneal", "cumhdach candy", "chanbhás", "carr", "cártaí", "cairéid", "cat", "CD", "Fón póca", "chathaoirleach", "cailc", "leabhar caibidil", "charger", "seicliosta", "seiceálaithe", "seacláid", "bloc cinder", "clamp", "cré", "pota cré", "clog", "éadaí", "clown", "coasters", "ríomhaire", "oiriúntóir", "rialaitheoir", "jar fianán", "corc", "couch", "cárta creidmheasa", "cupán", "dartboard", "darts", "deic cártaí", "deodorant", "deasc", "dísle", "doll", "dollhouse", "dominoes", "doras", "tarraingt", "drawer", "brúigh druileáil", "easel", "ardaitheoir", "scriosán", "línéar súl", "eyeglasses", "nigh aghaidh", "bláthanna falsa", "lucht leanúna", "bratach", "urlár", "bláthanna", "bia", "peile", "forc", "reoiteoir", "cuisneoir", "cluiche", "gloine", "spéaclaí", "bata glow", "gailf", "liathróid gailf", "clubanna gailf", "cárta beannachta", "páipéar greille", "scuab gruaige", "comhionannas gruaige", "crochta", "cluasáin", "clogad", "teach", "tráidire ciúb oighear", "scátála oighear", "ipod", "iarann", "bhfreagra jigsaw", "juggler", "eochair", "slabhra eochair", "méarchlár", "eochracha", "kite", "scian", "cniotáilte", "lása", "lampa", "scáth lampa", "lomaire faiche", "teas cos", "bolgán solais", "snasta liopa", "lotion", "iris", "magician", "maighnéad", "masc", "micreascóp", "oigheann micreathonn", "bainne", "scáthán", "carr múnla", "airgead", "monatóireacht a dhéanamh", "mop", "luch", "ceap luch", "seinnteoir mp3", "bearrthóirí ingne", "comhad ingne", "snáthaid", "nuachtán", "asraon", "oigheann", "peanuts a phacáil", "péint scuab", "pants", "páipéar", "páirtí", "peann", "peann luaidhe", "cumhrán", "fón", "albam grianghraf", "pianó", "fráma pictiúr", "pillow", "forc plaisteach", "pláta", "cárta imeartha", "bata linn snámha", "locháinín", "puipéad", "bhfreagra", "raicéad", "raidió", "cuisneoir", "iargúlta", "fáinne", "scátaí rollála", "Banda rubair", "lacha rubair", "rug", "ingne meirgeach", "sailboat", "páipéar gaineamh", "sandal", "scála", "siosúr", "téip Scotch", "scriú", "crios sábhála", "feiceann", "seampú", "sharpie", "shawl", "léine", "lása bróg", "bróga", "sluasaid", "sidewalk", "ceap sceitse", "slipper", "fear sneachta", "gallúnach", "stocaí", "féidir soda", "tolg", "paicéad sauce soy", "cainteoirí", "spúinse", "spúnóg", "spóirt", "earrach", "stáplaí", "nóta greamaitheach", "stocaí", "stop comhartha", "sorn", "soilse sráide", "Spéaclaí gréine", "tábla", "sprioc", "foireann", "teddies", "tee", "teileafón", "Teilifís", "Teilifís", "Leadóg", "racket leadóige", "tent", "teirmiméadar", "teirmeastat", "snáithe", "swing boinn", "bosca fíocháin", "tostóir", "fáinne ladhar", "leithris", "trátaí", "piocadh fiacail", "bruscair fiacla", "pas fiacla", "tuáille", "bréagán", "crann", "trucail", "tv", "twezzers", "twister", "Tiomáint USB", "bhfolúsghlantóir", "vása", "Cluichí ríomhaire", "wagon", "sparán", "meaisín níocháin", "faire", "buidéal uisce", "whisk", "bán amach", "fuinneog", "snáth", "yo-yo", "zipper"};
+    }
+}

@@ -1,0 +1,23 @@
+namespace CYRINO.RandomGen.Data.Things
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Latin word list for everyday objects. It is internal to this assembly and stateless.
+    /// GetThings is the only way to read it.
+    /// </summary>
+    internal static class LaThings
+    {
+        /// <summary>
+        /// The method allocates a fresh List each time it is called, so callers can shuffle or trim
+        /// their copy without affecting anyone else. Some entries repeat, for example "lucerna",
+        /// "speculo", "clibano" and "televisionem". A uniform random pick therefore favours them.
+        /// Several entries are left in English, and some contain trailing commas inside the string
+        /// itself, such as "flores,". Those commas are part of the returned text, so callers that
+        /// split or format on commas will see them. The list is never empty, so index 0 to Count -
+        /// 1 is always valid.
+        /// </summary>
+        public static List<string> GetThings() => new List<string>
+        {"aere freshener", "malum", "sagitta", "artem", "backgammon", "lapides sacculi", "Sphera", "balloon", "bananas", "baseball", "vespertilio", "lectulo", "bubulae", "bell", "habebat vehentem", "stratum", "caudices", "blouse", "liber", "Top", "BUTIO arca archa", "lagenam", "c utrem", "arcum", "patera", "arca archa", "armilla", "panem", "brocolli", "buckel", "button", "calculator", "camera", "potest opener", "lucerna", "candy serratus", "pariete", "currus", "cards", "sit amet", "cattus", "CD", "cell phone", "sella", "Creta", "capitulare", "patina", "checkbook", "checkers", "scelerisque", "spodium obstructionum", "Fibulae", "lutum", "Vas autem fictile", "horologium", "vestimenta sua", "Corydon", "coasters", "computatrum", "conditioner", "arbitrium", "hydria crustulum", "corticem adstrictum", "toro", "fidem card", "poculum", "dartboard", "tela nequissimi", "deck of pecto", "deodorant", "desk", "alea", "doll", "dollhouse", "dominoes", "ianua", "trahere", "drawer", "terebro torcular", "otium", "attollo", "deleo", "oculus liner", "eyeglasses", "faciem tuam lava", "flores fake", "fan", "vexillum", "area", "flores,", "cibus", "eu", "furca", "freezer", "amet", "ludum", "speculo", "specula", "virga furoris", "golf", "pila Caledonica", "golf fustibus", "salutem card", "eget chartam", "penicilla", "capillus colligationem", "sodali dedicet Hebro", "headphones", "galeati", "domum or casa", "Ipsumque glacies Cube", "Nullam glaciem", "ipod", "ferrum", "aenigma sinuosi cursus", "giatore praestigias", "clavis", "clavis torque", "keyboard", "claves", "milvus", "cultro", "mente unoque consilio", "licio plexueris", "lucerna", "lucerna umbra", "gramina metentis", "crus warmers", "lux bulbus", "Primae Lineae M.", "Suspendisse", "magazine", "magi", "magnet", "PERSONA", "microscopii", "Proin clibano", "lac", "speculo", "exemplar currus", "pecunia", "monitor", "PENICULUS", "mus", "Mouse pad", "mp3 ludio", "clavus retonsoribus", "clavus file", "foramen acus transire", "diurna", "exitus", "clibano", "stipare peanuts", "pingunt penicillo", "braccas", "chartam", "pars", "calamus", "plumbum", "unguentum", "phone", "photo album", "piano", "picture frame", "pulvinus", "plastic furca", "laminam", "ludere card", "stagnum lignum unum,", "conlectus", "pUPA", "Pompeius", "reticulo", "radio", "armarium frigidarium", "remote", "circulum", "durum tactu est cylindro", "Flexilis cohortis", "Flexilis anatis", "ea pallio,", "ferrugineae clavum", "Navem", "charta harenae", "corrigiam calciamenti", "scale", "forceps", "fasciolis", "stupra", "sedem balteus", "seesaw", "shampoo", "sharpie", "colla congeritur", "shirt", "calceus lace", "calceamenta,", "trulla", "sidewalk", "formam pad", "Cypripedium parviflorum", "Class", "fullonum", "socks", "nitri potest,", "lectus diurnus", "SOY condimentum packet", "loquentium", "in spongiam incubuisse", "cochleari", "ludis", "fons", "stapler", "note amet", "pedules", "signum prohibere", "conceptu camini", "platea luminaria luminare", "sol specula", "mensa", "scopum", "bigas", "teddies", "tee", "telephono", "televisionem", "televisionem", "tennis", "tennis reticulo", "tectum", "thermometrum", "thermostat", "filo subtegminis", "strigare adductius", "tEXTUS arca archa", "Frena", "pollicem circulum", "CULTUS", "lycopersiciSusceptibility", "dens legit,", "peniculus dentarius peniculus", "dentifricium", "linteum", "toy", "Arbor", "salsissimus vir vivens", "tv", "twezzers", "twister", "USB coegi", "vacuum lautus", "vas", "video ludos", "plaustra", "vidulum", "lotis apparatus", "vigilate", "aqua", "SCOPULA", "album de", "fenestram", "bis tincto", "io-io", "zipper"};
+    }
+}

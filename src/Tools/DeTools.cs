@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace CYRINO.RandomGen.Data.Tools
+{
+    /// <summary>
+    /// German tool-name list, shaped like the other language lists: one static method returning a
+    /// flat list of strings with no keys or categories.
+    /// </summary>
+    internal static class DeTools
+    {
+        /// <summary>
+        /// Returns a fresh list each call, never null and never empty. Duplicates are kept ("Axt"
+        /// twice, "Waage" twice, "Scheren" twice), so drawing by index weights them higher and a
+        /// distinct-name set would be shorter than the list.
+        /// </summary>
+        public static List<string> GetTools()
+        {
+            // Casing is not uniform: most entries start with a capital but "graben", "bohren",
+            // "kleben" and "sah" do not, so callers that compare names should not assume a fixed
+            // case.
+            return new List<string> { "Rollgabelschlüssel", "Inbusschlüssel", "Axt", "Axt", "Bandage", "Batteriepack", "Bettpfanne", "Bit", "Blutinfusionsset", "Bolzen", "Motorhauben", "Klammer", "Ziegelrolle", "Ziegelhammer", "Backstein Hod", "Ziegel Jointer", "Ziegelzange", "Ziegelkelle", "Maurerpins", "Besen", "Bürste", "Eimer", "Platz des Baumeisters", "Glühbirne Dibble", "Stier-Nasepliers", "C-Klemme", "Taschenrechner", "Kanüle", "Kardioverter", "Zimmermann", "Tischlerregel", "Zimmerei", "Katheter", "Chaps", "Meißel", "Futter", "Kreissäge", "Klemme", "Klauenhammer", "Klipper", "Meißel", "Akku-Bohrschrauber", "Eckblöcke", "Krokodilzange", "crosscut Holzfällersägen", "Kultivatoren", "Schnitt", "Cutter", "Defibrillator", "Dialysator", "Dibble", "graben", "Spaten graben", "bohren", "Bohrer", "Tropfer", "Ohr- und Augenschutz", "Kantenglätter", "Isolierband", "elektrische Bohrmaschine", "Elektrokardiographmaschine", "Endoskop", "Einlauf", "Einlauflampe", "Klistier-Set", "Erweiterung", "Gesichtsschutz", "Datei", "Glättkelle", "Fix", "Taschenlampe", "flachholzbit", "Bodenspachtel", "Foley", "Laubsäge", "Trichter", "Gartenhacke", "Gartenlinie", "Gartengabel", "Gaszylinder", "Gaze Schwämme", "Ausrüstung", "Handschuhe", "kleben", "Klebepistole", "Brille", "Kleider", "Grill", "Erdungsstecker", "Säge", "Hammer", "Handbohrer", "Handsäge", "Beil", "Falke", "Kopf", "Heckenschere", "Helme", "Hämodialyse", "Hacke", "Haken", "heiße sägen", "Injektionsnadel", "geneigt + Ebene", "Instrumentensterilisator", "Presslufthammer", "Puzzle", "Nierenschale", "Messer", "Leiter", "Laser-Level mit Pol und Detektor", "Rasenschneider", "Rasenmäher", "Rasenrechen", "Laubbläser", "Hebel", "Scheren", "Holzfäller-Achsen", "Klumpenhammer", "Akkuschrauber", "Magnet", "magnetisch", "Lupe + Glas", "Hammer", "Mauerwerk", "Hacke", "Messen + Löffel", "medizinische Halogen-Penlight", "Metallbit", "Mikroskop", "Gehrungsblock", "Rührgerät", "Affenschlüssel", "Mörtelkarton", "Nagel", "Nasensonde", "Vernebler", "Nadel-Naseplättchen", "Nuss", "Öl- und Schmierspray", "Ölkanne", "ein Mann Bock sah", "Augenspiegel", "Otoskop", "Auslauf", "Sauerstoffmaske und Röhren", "Eimer", "Farbe", "Pinsel", "Lackierplatte", "Farbverdünner", "Farbeimer", "Pfanne", "Steckbrett", "Phillipsschrauber", "Spitzhacke", "Rohrschneider", "Pipette oder Pipette", "Rohrzange", "Pitchgabel", "Ebene", "Zange", "Stecker", "Plünderer", "Spachtel", "Post-Loch-Bagger", "elektrische Schleifmaschine", "Motorsäge", "Proktoskop", "Schutzausrüstung", "Scheren", "Gartenschere", "Puller", "Pumpe", "Rabbiner", "Rechen", "Reibahle", "wiederaufladbarer Strom", "Reflexhammer", "Rolle", "Rollerfarbe", "Router", "Gummihammer", "Herrscher", "rostigen + Schraubenschlüssel", "Sandpapier", "sah", "Rahmen", "verkleinerter Werkzeugsatz", "Skalpell", "Scoop", "Schaber", "Schraube", "Schraubendreher", "Schraubendreherbits", "Sicherheitsbit", "Sämaschine", "Schaft", "Wetzstein", "Schere", "Überschuhe", "Schuhe", "Schaufel", "kleiner Handgrubber", "Steckdose", "Steckschlüssel", "Lötkolben", "Spaten", "Spatengabel", "Schlüssel", "Ersatzteile", "Blutdruckmessgerät", "Wasserwaagen", "Sprungbretter", "Stahlbandmaß", "Stahlwolle", "Stethoskop", "Kettensägen", "Stoppuhr", "Schnur Linie", "Absaugvorrichtung", "chirurgische Masken", "Kehrmaschine", "Schalter", "Spritze und Nadel", "Band", "Maßband", "Wippe + Brett", "Zehnersäge", "Thermometer", "Thermometer, Quecksilber", "Faden", "Holzspatel", "Werkzeuggürtel", "Werkzeugkasten", "Werkzeuge", "Transfusions-Kit", "Baumschere", "Kelle", "Stimmgabel", "Pinzette", "Zwei-Mann-Bock sah", "Ventilator", "Ventilator, Hochfrequenz", "Laster", "Schraubstock", "Wartenbergrad", "Unterlegscheibe", "Gießkanne", "Keil", "Keile", "Wetzer", "Jäten Hacke", "Waage", "Waage", "Rad und Achse", "Schubkarre", "Draht", "Kabelschneider", "Kabelabisolierer", "Holz", "Holzplane", "Holzschraube", "Arbeit", "Werkbank", "Schlüssel", "Cutter" };
+        }
+    }
+}

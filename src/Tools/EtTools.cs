@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace CYRINO.RandomGen.Data.Tools
+{
+    /// <summary>
+    /// Estonian tool-name list, one of the per-language sources with the same method name and
+    /// return type.
+    /// </summary>
+    internal static class EtTools
+    {
+        /// <summary>
+        /// Returns a new list on every call, so changes a caller makes never leak to later calls.
+        /// The list is non-empty and holds repeats ("kirves", "kruvi", "käärid", "muruniiduk",
+        /// "kaalumistsükkel", "mutrivõti", "lõikur"), so index-based random choice is weighted
+        /// toward them.
+        /// </summary>
+        public static List<string> GetTools()
+        {
+            // Several strings contain non-ASCII letters (õ, ä, ö, ü). Code that writes these names
+            // out must keep a Unicode encoding, or the generated text will not match the list.
+            return new List<string> { "reguleeritav mutrivõti", "kuuskant võti", "kirves", "kirves", "sidemega", "akupakk", "voodipesu", "natuke", "vere infusioonikomplekt", "polt", "kapotid", "traksidega", "telliskivi katus", "tellistest haamer", "tellis hod", "telliskivide lõikamine", "tellistest tangid", "telliskivi kell", "munitsipaari tihvtid", "luud", "harja", "kopp", "ehitaja ruut", "sibul", "bull-nosepliers", "c-klamber", "kalkulaator", "kanüül", "kardioverter", "puusepp", "puusepp rull", "puusepatööd", "kateeter", "vahvad", "peitel", "kruvi", "ketassaag", "klamber", "küünaraam", "käärid", "külm kaltsu", "juhtmeta kombineeritud puurida", "nurgakivid", "krokodilli pintsetid", "ristlõiked saematerjali saagid", "kultivaatorid", "lõigake", "lõikur", "defibrillaator", "dialüsaator", "purustatud", "kaevama", "kaevamispapp", "puurida", "drillbit", "tilgutija", "kõrva- ja silmakaitsevahendid", "keraamiline kell", "elektriline katus", "electricdrill", "elektrokardiograafi masin", "endoskoop", "kleepsus", "enema pirn", "kleeps seatud", "pikendamine", "näokaitsed", "faili", "viimistluskell", "parandage", "taskulamp", "lehtpuit", "põrandakate", "Foley", "fretsaw", "lehter", "aiakoja", "aiajoon", "gardenfork", "gaasiballoon", "marli käsnad", "käik", "kindad", "liim", "liimipüstol", "kaitseprillid", "hommikumantlid", "grill", "groundingplug", "rauasaag", "haamer", "käsirael", "käsisaag", "tropp", "kull", "pea", "hekilõikurid", "kiivrid", "hemodialüüs", "hoe", "konks", "kuumad saed", "hüpodermiline nõel", "kallutatud + lennuk", "instrumendi sterilisaator", "Jackhammer", "mosaiik", "neeru tass", "nuga", "redel", "laseritase pole koos detektoriga", "muruniiduk", "muruniiduk", "muru rake", "lehepuhur", "hoob", "kärpimislõikurid", "lumberjacki teljed", "ühekordne haamer", "masina kruvi", "magnet", "magnetiline", "suurendusklaas + klaas", "mallet", "masonrybit", "matt", "mõõtmine + lusikad", "meditsiiniline halogeenipõleng", "metalbit", "mikroskoop", "miterblock", "segisti", "monkeywrench", "mördiplaat", "küünte", "nasogastriline toru", "nebulisaator", "nõel-nosepliers", "pähkel", "õli ja määrdeaine pihusti", "õli võib", "üks mees näppis", "oftalmoskoop", "otoskoop", "väljalaskeava", "hapniku mask ja torud", "pail", "värvi", "pintsel", "maalimispael", "maalikunstnik", "värvimine", "pann", "pegboard", "Phillips screwdriver", "pickaxe", "pipecutter", "pipeti või tilguti", "pipewrench", "sammhaagis", "lennuk", "tangid", "pistik", "pluger", "kallutades kellu", "aukudega kaevur", "volikandja", "poweraw", "proktoskoop", "kaitsevarustus", "pruners", "pügamine käärid", "pullerid", "pump", "küülikute kühveldamine", "rake", "reamer", "uuesti laadida", "reflekshaamer", "rull", "rullpind", "marsruuter", "kummist mallet", "joonlaud", "rooste + mutrivõti", "liivapaber", "Saag", "skaala", "vähendatud tööriistakomplekt", "skalpell", "kühvel", "kaabits", "kruvi", "kruvikeeraja", "kruvikeerajad", "secritybit", "külvimasin", "vars", "teritamine kivi", "käärid", "jalatsikaaned", "kingad", "kühveldamine", "väike kultivaator", "pistikupesa", "socketwrench", "solderringiron", "piip", "spading fork", "mutrivõti", "varuosad", "sfügmomanomeeter", "vaimutasemed", "trampliinid", "teraslint mõõtu", "terasvill", "stetoskoop", "varu kettsaed", "stopper", "stringjoon", "imemisseade", "kirurgilised maskid", "pühkija", "lülita", "süstal ja nõel", "lint", "mõõdulint", "teeter + laud", "tenonsaw", "termomeeter", "termomeetrid, elavhõbe", "niit", "keele depressor", "toolbelt", "tööriistakomplekt", "tööriistad", "transfusioonikomplekt", "puu puner", "kellu", "helihark", "pintsetid", "kaks meest saak nägid", "ventilaator", "ventilaator, kõrgsagedus", "asepresident", "vise", "kummitavratas", "pesumasin", "kastekann", "kiilu", "kiilud", "weeder", "umbrohutõstuk", "kaalumistsükkel", "kaalumistsükkel", "Ratas ja telg", "käru", "traat", "traadilõikurid", "wirestripper", "puit", "puitplaat", "metsakütt", "töö", "töölaud", "mutrivõti", "lõikur" };
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace CYRINO.RandomGen.Data.Tools;
+
+/// <summary>
+/// Holds the Swedish tool and equipment names for localized sample values. It is stateless, so
+/// every call yields the same contents.
+/// </summary>
+internal static class SvTools
+{
+	/// <summary>
+	/// Each call allocates a new List, so changes made by a caller stay local to that instance. The
+	/// list is never empty or null. Repeated words include "yxa" three times and "hink",
+	/// "tegelstenar", "gräsklippare", "skiftnyckel", "hacka", "tråd", "våg" and "fräs" twice, so
+	/// sampling by uniform index weights them more. Casing is mixed and some entries keep English
+	/// or run-together forms, so callers needing consistent output should normalise it.
+	/// </summary>
+	public static List<string> GetTools()
+	{
+		return [ "skiftnyckel", "allenkey", "yxa", "yxa", "bandage", "batteripaket", "bäcken", "bit", "blodinfusionssats", "bult", "motorhuvar", "spänna", "tegelstenare", "tegelhammare", "tegelhod", "tegel jointer", "tegelstenar", "tegel trowel", "tegelstenar", "kvast", "borsta", "hink", "byggarens torg", "glödlampa", "bull-nosepliers", "c-clamp", "kalkylator", "kanyl", "elkonverterare", "snickare", "carpenter'srule", "carpentrybits", "kateter", "käkar", "mejsel", "chuck", "cirkelsåg", "klämma", "snickarhammare", "hårklippnings", "kall mejsel", "sladdlös kombiborra", "hörnblock", "krokodilpincett", "crosscut timmersågar", "kultivatorer", "skära", "fräs", "defibrillator", "dialysatorn", "dibble", "gräv", "gräva spade", "borra", "borr", "dropper", "öra och ögonskydd", "kantning trowel", "electricaltape", "elektrisk borr", "elektrokardiograf maskin", "endoskop", "lavemang", "enema lampa", "enema set", "förlängning", "ansiktssköldar", "fil", "efterbehandling trowel", "fixera", "ficklampa", "flatwoodbit", "golv trowel", "foley", "Figursågar", "tratt", "trädgård hov", "trädgårdslinje", "gardenfork", "gascylinder", "gasväxter", "redskap", "handskar", "lim", "limpistol", "glasögon", "kappor", "grill", "groundingplug", "bågfil", "hammare", "handborr", "handsåg", "yxa", "Hök", "huvud", "häcksaxar", "hjälmar", "hemodialys", "hacka", "krok", "heta sågar", "injektionsnål", "lutande + plan", "instrument sterilisator", "pneumatisk hammare", "kontursåg", "njurrätt", "kniv", "stege", "lasernivå med pol och detektor", "gräsmatta", "gräsklippare", "gräsklippare", "lövblås", "spak", "lopping shears", "lumberjack axlar", "klump hammare", "maskinskruv", "magnet", "magnetisk", "förstoringsglas + glas", "klubba", "masonrybit", "hacka", "mätnings + skedar", "medicinsk halogenpenna", "metalbit", "mikroskop", "miterblock", "mixer", "skiftnyckel", "mortelbräda", "spika", "nasogastriska röret", "nebulisator", "nål-nosepliers", "nöt", "olja och smörjspray", "oljekanna", "en man bucksåg", "oftalmoskop", "otoskop", "utlopp", "syrgasmask och rör", "hink", "måla", "paintbrush", "paintpan", "måla tunnare", "painttray", "panorera", "pegboard", "stjärnskruvmejsel", "pickaxe", "Rörskärare", "pipett eller droppare", "piprensare", "stiggaffel", "plan", "tång", "plugg", "pluger", "pekar trowel", "post-hole digger", "powersander", "motorsåg", "proktoskop", "skyddsutrustning", "klippverktyg", "sekatör", "pullery", "pump", "rabbit skovel", "räfsa", "brotsch", "rechargeabledrill", "reflex hammare", "vält", "rollerpaint", "router", "gummiklubba", "linjal", "rostig + skiftnyckel", "sandpapper", "fick syn på", "skala", "nedskalad verktygssats", "skalpell", "skopa", "skrapa", "skruva", "skruvmejsel", "screwdriverbits", "secritybit", "såningsmaskin", "skaft", "sharpeningstone", "sax", "skostorkar", "skor", "skyffel", "liten handkultivator", "uttag", "hylsnyckel", "solderringiron", "spade", "spadgaffel", "skruvnyckel", "reservdelar", "sphygmomanometer", "andningsnivåer", "språng", "stålmått", "stålull", "stetoskop", "stock motorsågar", "stoppur", "stränglinje", "suganordning", "kirurgiska masker", "sopmaskin", "växla", "spruta och nål", "tejp", "måttband", "teeter + board", "tenonsaw", "termometer", "termometrar, kvicksilver", "tråd", "tunga depressor", "verktygsbälte", "verktygslåda", "verktyg", "transfusionskit", "träd pruner", "murslev", "stämgaffel", "pincett", "två man bucksåg", "fläkt", "ventilator, högfrekvent", "vice", "skruvstäd", "wartenbergwheel", "bricka", "vattenkanna", "kil", "kilar", "weeder", "weeding hoe", "våg", "våg", "Hjul och axel", "skottkärra", "tråd", "avbitartång", "kabelskalare", "trä", "woodplane", "träskruv", "arbete", "arbetsbänk", "rycka", "fräs" ];
+	}
+}
