@@ -71,10 +71,12 @@ namespace CYRINO.RandomGen
                 case (Kinds.Actions, Languages.Irish): return GaActions.GetActions();
                 case (Kinds.Actions, Languages.Italian): return ItActions.GetActions();
                 case (Kinds.Actions, Languages.Latin): return LaActions.GetActions();
+                case (Kinds.Actions, Languages.Polish): return PlActions.GetActions();
                 case (Kinds.Actions, Languages.Portuguese): return PtActions.GetActions();
                 case (Kinds.Actions, Languages.Slovak): return SkActions.GetActions();
                 case (Kinds.Actions, Languages.Slovene): return SlActions.GetActions();
                 case (Kinds.Actions, Languages.Spanish): return EsActions.GetActions();
+                case (Kinds.Actions, Languages.Swedish): return SvActions.GetActions();
                 case (Kinds.Animals, Languages.Czech): return CsAnimals.GetAnimals();
                 case (Kinds.Animals, Languages.Danish): return DaAnimals.GetAnimals();
                 case (Kinds.Animals, Languages.Estonian): return EtAnimals.GetAnimals();
@@ -83,6 +85,7 @@ namespace CYRINO.RandomGen
                 case (Kinds.Animals, Languages.German): return DeAnimals.GetAnimals();
                 case (Kinds.Animals, Languages.Irish): return GaAnimals.GetAnimals();
                 case (Kinds.Animals, Languages.Spanish): return EsAnimals.GetAnimals();
+                case (Kinds.Foods, Languages.English): return EnFoods.GetFoods();
                 case (Kinds.Foods, Languages.Croatian): return HrFoods.GetFoods();
                 case (Kinds.Foods, Languages.Czech): return CsFoods.GetFoods();
                 case (Kinds.Foods, Languages.Danish): return DaFoods.GetFoods();
