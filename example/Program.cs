@@ -15,7 +15,8 @@ namespace Example
         {
             int count = 1;
             if (args.Length < 2 || args.Length > 3
-                || !TryParseName(args[0], out Kinds kind) || !TryParseName(args[1], out Languages language)
+                || !TryParseName(args[0], out Kinds kind)
+                || !TryParseName(args[1], out Languages language)
                 || (args.Length == 3 && !int.TryParse(args[2], out count)))
             {
                 Console.Error.WriteLine("usage: Example <Kind> <Language> [count]; kinds: "

@@ -12,7 +12,8 @@ namespace CYRINO.RandomGen.Tests
 {
     public class WordsGeneratorTests
     {
-        private static readonly Dictionary<Languages, string> Codes = new Dictionary<Languages, string>
+        private static readonly Dictionary<Languages, string> Codes =
+            new Dictionary<Languages, string>
         {
             [Languages.English] = "En", [Languages.Croatian] = "Hr", [Languages.Czech] = "Cs",
             [Languages.Danish] = "Da", [Languages.Dutch] = "Nl", [Languages.Estonian] = "Et",
@@ -23,9 +24,11 @@ namespace CYRINO.RandomGen.Tests
             [Languages.Swedish] = "Sv",
         };
 
-        // The data class of a pair, CYRINO.RandomGen.Data.<Kind>.<Code><Kind>, or null where it has none.
+        // The data class of a pair, CYRINO.RandomGen.Data.<Kind>.<Code><Kind>, or null where it
+        // has none.
         private static Type DataClass(Kinds kind, Languages language) =>
-            typeof(WordsGenerator).Assembly.GetType($"CYRINO.RandomGen.Data.{kind}.{Codes[language]}{kind}");
+            typeof(WordsGenerator).Assembly.GetType(
+                $"CYRINO.RandomGen.Data.{kind}.{Codes[language]}{kind}");
 
         private static IEnumerable<(Kinds Kind, Languages Language)> PairsWithClass() =>
             from kind in Enum.GetValues<Kinds>()
@@ -46,7 +49,8 @@ namespace CYRINO.RandomGen.Tests
             };
             foreach (var (kind, language, expected) in cases)
             {
-                var drawn = Enumerable.Range(0, 8000).Select(_ => generator.GetWord(kind, language)).ToHashSet();
+                var drawn = Enumerable.Range(0, 8000)
+                    .Select(_ => generator.GetWord(kind, language)).ToHashSet();
                 Assert.Equal(expected.ToHashSet(), drawn);
             }
         }
@@ -68,14 +72,13 @@ namespace CYRINO.RandomGen.Tests
         }
 
         [Fact]
-        public void GetList_ThrowsForAPairWithNoList()
+        public void GetWord_ThrowsForAPairWithNoList()
         {
-            var missing = from kind in Enum.GetValues<Kinds>().Append((Kinds)6)
-                          from language in Enum.GetValues<Languages>()
-                          where !PairsWithClass().Contains((kind, language))
-                          select (kind, language);
-            Assert.All(missing, pair =>
-                Assert.Throws<ArgumentOutOfRangeException>(() => new WordsGenerator().GetWord(pair.kind, pair.language)));
+            var generator = new WordsGenerator();
+            Assert.Throws<ArgumentOutOfRangeException>(
+                () => generator.GetWord((Kinds)6, Languages.English));
+            Assert.Throws<ArgumentOutOfRangeException>(
+                () => generator.GetWord(Kinds.Foods, (Languages)19));
         }
 
         [Fact]

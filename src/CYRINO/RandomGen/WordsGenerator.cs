@@ -26,7 +26,8 @@ namespace CYRINO.RandomGen
         }
 
         /// <summary>
-        /// Creates a generator whose draws are fixed by the seed, giving a fixed output for a fixed seed.
+        /// Creates a generator whose draws are fixed by the seed, giving a fixed output for a fixed
+        /// seed.
         /// </summary>
         /// <param name="seed">The seed for the random source.</param>
         public WordsGenerator(int seed)
@@ -35,8 +36,8 @@ namespace CYRINO.RandomGen
         }
 
         /// <summary>
-        /// Returns one entry of the word list of the kind in the language, by a uniform pick by index.
-        /// The entry is returned as written, with no trimming or change of case.
+        /// Returns one entry of the word list of the kind in the language, by a uniform pick by
+        /// index. The entry is returned as written, with no trimming or change of case.
         /// </summary>
         /// <param name="kind">The kind of word.</param>
         /// <param name="language">The language of the word.</param>
@@ -48,8 +49,8 @@ namespace CYRINO.RandomGen
         }
 
         /// <summary>
-        /// Returns a new copy of the word list of the kind in the language. If there is no such list,
-        /// an exception is thrown.
+        /// Returns a new copy of the word list of the kind in the language. If there is no such
+        /// list, an exception is thrown.
         /// </summary>
         /// <param name="kind">The kind of word.</param>
         /// <param name="language">The language of the word.</param>
@@ -172,7 +173,8 @@ namespace CYRINO.RandomGen
                 case (Kinds.Tools, Languages.Slovene): return SlTools.GetTools();
                 case (Kinds.Tools, Languages.Spanish): return EsTools.GetTools();
                 case (Kinds.Tools, Languages.Swedish): return SvTools.GetTools();
-                default: throw new ArgumentOutOfRangeException(nameof(kind), $"No {kind} list in {language}");
+                default:
+                    throw new ArgumentOutOfRangeException(nameof(kind), $"No {kind} list in {language}");
             }
         }
     }
