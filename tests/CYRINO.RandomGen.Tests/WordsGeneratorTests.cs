@@ -14,15 +14,15 @@ namespace CYRINO.RandomGen.Tests
     {
         private static readonly Dictionary<Languages, string> Codes =
             new Dictionary<Languages, string>
-        {
-            [Languages.English] = "En", [Languages.Croatian] = "Hr", [Languages.Czech] = "Cs",
-            [Languages.Danish] = "Da", [Languages.Dutch] = "Nl", [Languages.Estonian] = "Et",
-            [Languages.Finnish] = "Fi", [Languages.French] = "Fr", [Languages.German] = "De",
-            [Languages.Hungarian] = "Hu", [Languages.Irish] = "Ga", [Languages.Italian] = "It",
-            [Languages.Latin] = "La", [Languages.Polish] = "Pl", [Languages.Portuguese] = "Pt",
-            [Languages.Slovak] = "Sk", [Languages.Slovene] = "Sl", [Languages.Spanish] = "Es",
-            [Languages.Swedish] = "Sv",
-        };
+            {
+                [Languages.English] = "En", [Languages.Croatian] = "Hr", [Languages.Czech] = "Cs",
+                [Languages.Danish] = "Da", [Languages.Dutch] = "Nl", [Languages.Estonian] = "Et",
+                [Languages.Finnish] = "Fi", [Languages.French] = "Fr", [Languages.German] = "De",
+                [Languages.Hungarian] = "Hu", [Languages.Irish] = "Ga", [Languages.Italian] = "It",
+                [Languages.Latin] = "La", [Languages.Polish] = "Pl", [Languages.Portuguese] = "Pt",
+                [Languages.Slovak] = "Sk", [Languages.Slovene] = "Sl", [Languages.Spanish] = "Es",
+                [Languages.Swedish] = "Sv",
+            };
 
         // The data class of a pair, CYRINO.RandomGen.Data.<Kind>.<Code><Kind>, or null where it
         // has none.
