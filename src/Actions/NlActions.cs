@@ -247,7 +247,7 @@ namespace CYRINO.RandomGen.Data.Actions
                         "studie",
                         "wassen",
                         "worden",
-                        "bestaan \u200B\u200Buit",
+                        "bestaan uit",
                         "verdelen",
                         "vergeten",
                         "toetreden",

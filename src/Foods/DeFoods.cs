@@ -167,7 +167,7 @@ namespace CYRINO.RandomGen.Data.Foods
                 "Cashewnuss",
                 "Spinat",
                 "Linsen",
-                "Scheiß",
+                "Shiitake-Pilze",
                 "weiße Bohnen",
                 "schwarze Bohnen",
                 "rote Bohnen",

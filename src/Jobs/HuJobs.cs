@@ -139,7 +139,7 @@ namespace CYRINO.RandomGen.Data.Jobs
 ,"terepkutatási tiszt"
 ,"pénzügyi vezető"
 ,"tűzoltó"
-,"halászati \u200B\u200Btisztviselő"
+,"halászati tisztviselő"
 ,"fitness center menedzser"
 ,"élelmiszer tudós"
 ,"élelmiszer-technológus"

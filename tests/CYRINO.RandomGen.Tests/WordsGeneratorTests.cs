@@ -91,6 +91,14 @@ namespace CYRINO.RandomGen.Tests
         }
 
         [Fact]
+        public void GermanFoods_HoldsTheShiitakeMushroomInsteadOfASwearWord()
+        {
+            var foods = WordsGenerator.GetList(Kinds.Foods, Languages.German);
+            Assert.Contains("Shiitake-Pilze", foods);
+            Assert.DoesNotContain("Scheiß", foods);
+        }
+
+        [Fact]
         public void AnimalsLists_AllHold188Entries()
         {
             Assert.All(PairsWithClass().Where(pair => pair.Kind == Kinds.Animals),
